@@ -5,7 +5,7 @@ using Microsoft.SmallBasic.Library.Internal;
 // Main Program
 //--------------------------------------------------
 internal sealed class _SmallBasicProgram {
-	internal static void _Main() {
+	internal static void Main() {
 		SmallBasicApplication.BeginProgram();
 		GraphicsWindow.Title = "Karakter Çizimi";
 		GraphicsWindow.Width = 500;
